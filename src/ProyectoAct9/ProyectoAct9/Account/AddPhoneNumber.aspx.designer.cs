@@ -1,0 +1,8 @@
+namespace ProyectoAct9CS.Account
+{
+    public partial class AddPhoneNumber
+    {
+        protected global::System.Web.UI.WebControls.Literal ErrorMessage;
+        protected global::System.Web.UI.WebControls.TextBox PhoneNumber;
+    }
+}

@@ -1,0 +1,9 @@
+namespace ProyectoAct9CS.Account
+{
+    public partial class Confirm
+    {
+        protected global::System.Web.UI.WebControls.PlaceHolder successPanel;
+        protected global::System.Web.UI.WebControls.HyperLink login;
+        protected global::System.Web.UI.WebControls.PlaceHolder errorPanel;
+    }
+}

@@ -1,0 +1,11 @@
+namespace ProyectoAct9CS.Account
+{
+    public partial class ForgotPassword
+    {
+        protected global::System.Web.UI.WebControls.PlaceHolder loginForm;
+        protected global::System.Web.UI.WebControls.PlaceHolder ErrorMessage;
+        protected global::System.Web.UI.WebControls.Literal FailureText;
+        protected global::System.Web.UI.WebControls.TextBox Email;
+        protected global::System.Web.UI.WebControls.PlaceHolder DisplayEmail;
+    }
+}
