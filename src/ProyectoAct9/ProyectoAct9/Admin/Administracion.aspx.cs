@@ -19,7 +19,11 @@ namespace ProyectoAct9CS.Admin
 
         protected void btnEliminarRol_Click(object sender, EventArgs e)
         {
-
+            SqlDataSource1.DeleteParameters["Id"].DefaultValue = lblIdRol.Text;
+            SqlDataSource1.Delete();
+            GV_Rolname.SelectedIndex = -1;
+            GV_Rolname.DataBind();
+            txtRolName.Text = lblIdRol.Text = lblNomRol.Text = "";
         }
 
         protected void btnCrearRol_Click(object sender, EventArgs e)
@@ -76,7 +80,11 @@ namespace ProyectoAct9CS.Admin
 
         protected void btnBorrarUsuario_Click(object sender, EventArgs e)
         {
-
+            SqlDataSource2.DeleteParameters["Id"].DefaultValue = lblIdUser.Text;
+            SqlDataSource2.Delete();
+            GV_Usuarios.SelectedIndex = -1;
+            GV_Usuarios.DataBind();
+            txtCorreo.Text = lblIdUser.Text = lblNomUser.Text = "";
         }
 
         protected void GV_Usuarios_SelectedIndexChanged(object sender, EventArgs e)

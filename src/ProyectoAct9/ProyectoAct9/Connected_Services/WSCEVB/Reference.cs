@@ -219,3 +219,231 @@ namespace ProyectoAct9CS.WSCEVB {
         }
     }
 }
+
+namespace ProyectoAct9CS.WSCEVB {
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="WSCEVB.CrudVBEnSoap")]
+    public interface CrudVBEnSoap {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/InsertarVB", ReplyAction="*")]
+        ProyectoAct9CS.WSCEVB.InsertarVBResponse InsertarVB(ProyectoAct9CS.WSCEVB.InsertarVBRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/InsertarVB", ReplyAction="*")]
+        System.Threading.Tasks.Task<ProyectoAct9CS.WSCEVB.InsertarVBResponse> InsertarVBAsync(ProyectoAct9CS.WSCEVB.InsertarVBRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ModificarVB", ReplyAction="*")]
+        ProyectoAct9CS.WSCEVB.ModificarVBResponse ModificarVB(ProyectoAct9CS.WSCEVB.ModificarVBRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ModificarVB", ReplyAction="*")]
+        System.Threading.Tasks.Task<ProyectoAct9CS.WSCEVB.ModificarVBResponse> ModificarVBAsync(ProyectoAct9CS.WSCEVB.ModificarVBRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/EliminarVB", ReplyAction="*")]
+        ProyectoAct9CS.WSCEVB.EliminarVBResponse EliminarVB(ProyectoAct9CS.WSCEVB.EliminarVBRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/EliminarVB", ReplyAction="*")]
+        System.Threading.Tasks.Task<ProyectoAct9CS.WSCEVB.EliminarVBResponse> EliminarVBAsync(ProyectoAct9CS.WSCEVB.EliminarVBRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/DesencriptarVB", ReplyAction="*")]
+        ProyectoAct9CS.WSCEVB.DesencriptarVBResponse DesencriptarVB(ProyectoAct9CS.WSCEVB.DesencriptarVBRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/DesencriptarVB", ReplyAction="*")]
+        System.Threading.Tasks.Task<ProyectoAct9CS.WSCEVB.DesencriptarVBResponse> DesencriptarVBAsync(ProyectoAct9CS.WSCEVB.DesencriptarVBRequest request);
+    }
+}
+
+namespace ProyectoAct9CS.WSCEVB {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class InsertarVBRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="InsertarVB", Namespace="http://tempuri.org/", Order=0)]
+        public InsertarVBRequestBody Body;
+        
+        public InsertarVBRequest() {
+        }
+        
+        public InsertarVBRequest(InsertarVBRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class InsertarVBResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="InsertarVBResponse", Namespace="http://tempuri.org/", Order=0)]
+        public InsertarVBResponseBody Body;
+        
+        public InsertarVBResponse() {
+        }
+        
+        public InsertarVBResponse(InsertarVBResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class InsertarVBResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string InsertarVBResult;
+        
+        public InsertarVBResponseBody() {
+        }
+        
+        public InsertarVBResponseBody(string InsertarVBResult) {
+            this.InsertarVBResult = InsertarVBResult;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ModificarVBRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ModificarVB", Namespace="http://tempuri.org/", Order=0)]
+        public ModificarVBRequestBody Body;
+        
+        public ModificarVBRequest() {
+        }
+        
+        public ModificarVBRequest(ModificarVBRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ModificarVBResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ModificarVBResponse", Namespace="http://tempuri.org/", Order=0)]
+        public ModificarVBResponseBody Body;
+        
+        public ModificarVBResponse() {
+        }
+        
+        public ModificarVBResponse(ModificarVBResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class ModificarVBResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string ModificarVBResult;
+        
+        public ModificarVBResponseBody() {
+        }
+        
+        public ModificarVBResponseBody(string ModificarVBResult) {
+            this.ModificarVBResult = ModificarVBResult;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class EliminarVBRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="EliminarVB", Namespace="http://tempuri.org/", Order=0)]
+        public EliminarVBRequestBody Body;
+        
+        public EliminarVBRequest() {
+        }
+        
+        public EliminarVBRequest(EliminarVBRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class EliminarVBRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string Tabla;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string Id;
+        
+        public EliminarVBRequestBody() {
+        }
+        
+        public EliminarVBRequestBody(string Tabla, string Id) {
+            this.Tabla = Tabla;
+            this.Id = Id;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class EliminarVBResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="EliminarVBResponse", Namespace="http://tempuri.org/", Order=0)]
+        public EliminarVBResponseBody Body;
+        
+        public EliminarVBResponse() {
+        }
+        
+        public EliminarVBResponse(EliminarVBResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class EliminarVBResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string EliminarVBResult;
+        
+        public EliminarVBResponseBody() {
+        }
+        
+        public EliminarVBResponseBody(string EliminarVBResult) {
+            this.EliminarVBResult = EliminarVBResult;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class DesencriptarVBRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DesencriptarVB", Namespace="http://tempuri.org/", Order=0)]
+        public DesencriptarVBRequestBody Body;
+        
+        public DesencriptarVBRequest() {
+        }
+        
+        public DesencriptarVBRequest(DesencriptarVBRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+
+}

@@ -8,6 +8,17 @@ namespace ProyectoAct9CS.Account
 {
     public partial class VerifyPhoneNumber : System.Web.UI.Page
     {
+        // Mono: Page no tiene ModelState; sus errores se muestran en ErrorMessage
+        protected new readonly System.Web.ModelBinding.ModelStateDictionary ModelState = new System.Web.ModelBinding.ModelStateDictionary();
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            foreach (var state in ModelState.Values)
+                foreach (var error in state.Errors)
+                    ErrorMessage.Text += HttpUtility.HtmlEncode(error.ErrorMessage) + "<br />";
+        }
+
         protected void Page_Load(object sender, EventArgs e)
         {
             var manager = Context.GetOwinContext().GetUserManager<ApplicationUserManager>();

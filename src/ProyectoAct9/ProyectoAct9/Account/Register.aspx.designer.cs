@@ -1,0 +1,10 @@
+namespace ProyectoAct9CS.Account
+{
+    public partial class Register
+    {
+        protected global::System.Web.UI.WebControls.Literal ErrorMessage;
+        protected global::System.Web.UI.WebControls.TextBox Email;
+        protected global::System.Web.UI.WebControls.TextBox Password;
+        protected global::System.Web.UI.WebControls.TextBox ConfirmPassword;
+    }
+}
