@@ -16,6 +16,4 @@ dotnet build "$WEB/ProyectoAct9CS.csproj" -nologo -v q
 mkdir -p "$WEB/App_Data/Mail" .nginx
 nginx -p "$ROOT" -c nginx.conf
 trap 'nginx -p "$ROOT" -c nginx.conf -s stop' EXIT
-# the mail pickup folder in Web.config (App_Data/Mail) is relative to the site's folder
-cd "$WEB"
 fastcgi-mono-server4 /applications=127.0.0.1:8080:/:"$WEB",127.0.0.1:8081:/:"$ROOT/stubs" /socket=tcp:127.0.0.1:9000

@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Net.Mail;
 using System.Security.Claims;
 using System.Threading.Tasks;
+using System.Web.Hosting;
 using Microsoft.AspNet.Identity;
 using Microsoft.AspNet.Identity.EntityFramework;
 using Microsoft.AspNet.Identity.Owin;
@@ -16,10 +17,14 @@ namespace ProyectoAct9CS
     {
         public void Send(IdentityMessage message)
         {
-            // Web.config (system.net/mailSettings) dice a dónde se entrega el correo
-            using (var client = new SmtpClient())
+            // Sin servidor de correo: los mensajes quedan en la carpeta que Web.config nombra (MailPickupDirectory)
+            using (var client = new SmtpClient
             {
-                client.Send(new MailMessage { To = { message.Destination }, Subject = message.Subject ?? "", Body = message.Body });
+                DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory,
+                PickupDirectoryLocation = HostingEnvironment.MapPath(ConfigurationManager.AppSettings["MailPickupDirectory"])
+            })
+            {
+                client.Send(ConfigurationManager.AppSettings["MailFrom"], message.Destination, message.Subject ?? "", message.Body);
             }
         }
     }
