@@ -4,10 +4,10 @@ namespace ProyectoAct9CS.Tests;
 
 public class AccountTests
 {
-    public static string NewEmail() => "u" + Guid.NewGuid().ToString("N")[..10] + "@prueba.mx";
+    internal static string NewEmail() => "u" + Guid.NewGuid().ToString("N")[..10] + "@prueba.mx";
 
     // Registers a new account in a new browser, which stays signed in as it
-    public static Browser Register(string email)
+    internal static Browser Register(string email)
     {
         var browser = new Browser();
         browser.Get("/Account/Register");
@@ -15,7 +15,7 @@ public class AccountTests
         return browser;
     }
 
-    public static Browser RegisterConfirmed(string email)
+    internal static Browser RegisterConfirmed(string email)
     {
         var browser = Register(email);
         browser.Get(new Uri(Regex.Match(Browser.LastMail(email), "http://\\S+").Value).PathAndQuery);
@@ -66,6 +66,11 @@ public class AccountTests
         Assert.Contains("Intento de inicio de sesión no válido", browser.Text);
         browser.Post("Email=" + email, "Password=Secreta1!", "LogInButton");
         Assert.Equal("/Account/Manage", browser.Path);
+        // a return URL of another site goes to the home page instead
+        var other = new Browser();
+        other.Get("/Account/Login?ReturnUrl=" + Uri.EscapeDataString("//127.0.0.1:8081/WebServClvDDL.asmx"));
+        other.Post("Email=" + email, "Password=Secreta1!", "LogInButton");
+        Assert.Equal("/", other.Path);
     }
 
     [Fact]

@@ -2,11 +2,16 @@ namespace ProyectoAct9CS.Tests;
 
 public class PhoneTests
 {
-    // Adds and verifies a phone number for the browser's signed-in user
-    public static void AddPhone(Browser browser, string phone)
+    // Asks for a code for a phone number of the browser's signed-in user
+    static void RequestCode(Browser browser, string phone)
     {
         browser.Get("/Account/AddPhoneNumber");
         browser.Post("PhoneNumber=" + phone, "PhoneNumberButton");
+    }
+
+    internal static void AddPhone(Browser browser, string phone)
+    {
+        RequestCode(browser, phone);
         browser.Post("Code=" + Browser.Code(Browser.LastMail(phone + "@")), "CodeButton");
     }
 
@@ -15,8 +20,7 @@ public class PhoneTests
     {
         var browser = AccountTests.Register(AccountTests.NewEmail());
         var phone = "33" + Random.Shared.Next(10000000, 99999999);
-        browser.Get("/Account/AddPhoneNumber");
-        browser.Post("PhoneNumber=" + phone, "PhoneNumberButton");
+        RequestCode(browser, phone);
         Assert.Equal("/Account/VerifyPhoneNumber?PhoneNumber=" + phone, browser.Path);
         Assert.Contains("value=\"" + phone + "\"", browser.Html);
         Assert.Matches("Su código de seguridad es \\d{6}", Browser.LastMail(phone + "@sms.proyectoact9.local"));
@@ -27,8 +31,7 @@ public class PhoneTests
     {
         var browser = AccountTests.Register(AccountTests.NewEmail());
         var phone = "55" + Random.Shared.Next(10000000, 99999999);
-        browser.Get("/Account/AddPhoneNumber");
-        browser.Post("PhoneNumber=" + phone, "PhoneNumberButton");
+        RequestCode(browser, phone);
         var code = Browser.Code(Browser.LastMail(phone + "@"));
         browser.Post("Code=" + (code == "000000" ? "111111" : "000000"), "CodeButton");
         Assert.Contains("Error al comprobar el teléfono", browser.Text);
