@@ -4,7 +4,7 @@ cd "$(dirname "$0")"
 ROOT=$PWD
 setsid ./start.sh > start.log 2>&1 &
 SERVER=$!
-for i in $(seq 600); do
+for i in $(seq 1200); do
     curl -fs -o /dev/null http://127.0.0.1:8080/ && curl -fs -o /dev/null "http://127.0.0.1:8081/WebServClvDDL.asmx?wsdl" && break
     kill -0 $SERVER 2>/dev/null || break
     sleep 1
