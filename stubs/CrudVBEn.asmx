@@ -3,7 +3,6 @@
 // and Directivos with Paterno, Materno, RFC and CURP encrypted (AES, key from Web.config), and decrypts them.
 using System;
 using System.Configuration;
-using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;

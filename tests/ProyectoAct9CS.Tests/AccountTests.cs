@@ -43,6 +43,13 @@ public class AccountTests
         other.Get("/Account/Register");
         other.Post("Email=" + email, "Password=Otra1!", "ConfirmPassword=Otra1!", "CreateUser");
         Assert.Contains("ya está en uso", other.Text);
+        // a confirmation that differs from the password creates nobody
+        var mismatch = NewEmail();
+        other.Post("Email=" + mismatch, "Password=Otra1!", "ConfirmPassword=Otra2!", "CreateUser");
+        Assert.Contains("no coinciden", other.Text);
+        other.Get("/Account/Login");
+        other.Post("Email=" + mismatch, "Password=Otra1!", "LogInButton");
+        Assert.Contains("Intento de inicio de sesión no válido", other.Text);
     }
 
     [Fact]

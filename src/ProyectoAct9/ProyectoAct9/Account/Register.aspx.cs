@@ -12,6 +12,10 @@ namespace ProyectoAct9CS.Account
     {
         protected void CreateUser_Click(object sender, EventArgs e)
         {
+            if (!IsValid)
+            {
+                return;
+            }
             var manager = Context.GetOwinContext().GetUserManager<ApplicationUserManager>();
             var signInManager = Context.GetOwinContext().Get<ApplicationSignInManager>();
             var user = new ApplicationUser() { UserName = Email.Text, Email = Email.Text };
