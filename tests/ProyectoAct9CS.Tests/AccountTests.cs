@@ -25,7 +25,9 @@ public class AccountTests
     [Fact]
     public void HomePageLinksEveryPage()
     {
-        var html = new Browser().Get("/");
+        var browser = new Browser();
+        var html = browser.Get("/");
+        Assert.Equal("text/html; charset=utf-8", browser.ContentType);
         foreach (var page in new[] { "Account/Login", "Account/Register", "Account/ForgotPassword", "Account/Manage", "Admin/Administracion", "Crud/CrudAlu", "Crud/CrudMae", "Crud/CrudDir" })
             Assert.Contains("href=\"/" + page + "\"", html);
     }

@@ -21,16 +21,16 @@ public class AdminTests
     [Fact]
     public void RolesAreCreatedOnceSelectedAndDeleted()
     {
-        var role = "rol" + Guid.NewGuid().ToString("N")[..8];
+        var role = "Dirección" + Guid.NewGuid().ToString("N")[..8];
         var browser = CreateRole(role);
         Assert.Contains("Rol creado.", browser.Text);
         Assert.True(browser.Row("GV_Rolname", role) >= 0);
         browser.Post("txtRolName=" + role, "btnCrearRol");
         Assert.StartsWith("Rol Duplicado", browser.Html);
         browser.PostEvent("GV_Rolname", "Select$" + browser.Row("GV_Rolname", role));
-        Assert.Contains("value=\"" + role + "\"", browser.Html);
+        Assert.Contains("value=\"" + role + "\"", browser.Text);
         Assert.Matches("id=\"lblIdRol\">[0-9a-f-]{36}<", browser.Html);
-        Assert.Contains("id=\"lblNomRol\">" + role + "<", browser.Html);
+        Assert.Contains("id=\"lblNomRol\">" + role + "<", browser.Text);
         browser.Post("btnEliminarRol");
         Assert.Equal(-1, browser.Row("GV_Rolname", role));
         Assert.Contains("id=\"lblIdRol\"></span>", browser.Html);

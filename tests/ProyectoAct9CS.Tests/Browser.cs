@@ -12,6 +12,7 @@ public class Browser
 
     public string Html { get; private set; }
     public string Path { get; private set; }
+    public string ContentType { get; private set; }
     public string Text => WebUtility.HtmlDecode(Html);
 
     public string Get(string path) => Send(new HttpRequestMessage(HttpMethod.Get, Site + path));
@@ -46,17 +47,18 @@ public class Browser
     public string PostEvent(string target, string argument, params string[] changes) =>
         Post(changes.Concat(new[] { "__EVENTTARGET=" + target, "__EVENTARGUMENT=" + argument }).ToArray());
 
-    // Index of the grid's row that shows the text, for its Select$N event; -1 when none does
+    // Index of the grid's row that shows the text (cells are HTML-encoded), for its Select$N event; -1 when none does
     public int Row(string grid, string text)
     {
         var table = Regex.Match(Html, "<table[^>]*id=\"" + grid + "\".*?</table>", RegexOptions.Singleline).Value;
-        return Regex.Matches(table, "<tr.*?</tr>", RegexOptions.Singleline).Skip(1).ToList().FindIndex(r => r.Value.Contains(">" + text + "<"));
+        return Regex.Matches(table, "<tr.*?</tr>", RegexOptions.Singleline).Skip(1).ToList().FindIndex(r => WebUtility.HtmlDecode(r.Value).Contains(">" + text + "<"));
     }
 
     string Send(HttpRequestMessage request)
     {
         var response = client.Send(request);
         Path = response.RequestMessage.RequestUri.PathAndQuery;
+        ContentType = response.Content.Headers.ContentType?.ToString();
         Html = response.Content.ReadAsStringAsync().Result;
         Assert.True(response.IsSuccessStatusCode, Path + ": " + Html);
         return Html;

@@ -27,9 +27,9 @@ public class CrudTests
             Assert.Contains("value=\"" + value + "\"", browser.Html);
         Assert.Contains("Centro del mapa: 25.4047, -100.1433", browser.Html);
 
-        browser.Post("txt_nom=Beatriz", "Bt_modificar");
+        browser.Post("txt_nom=María José", "Bt_modificar");
         browser.PostEvent(grid, "Select$" + browser.Row(grid, id));
-        Assert.Contains("value=\"Beatriz\"", browser.Html);
+        Assert.Contains("value=\"María José\"", browser.Text);
         Assert.Contains("value=\"Lopez\"", browser.Html);
 
         browser.Post("Bt_eliminar");

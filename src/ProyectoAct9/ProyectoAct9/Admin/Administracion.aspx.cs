@@ -51,7 +51,7 @@ namespace ProyectoAct9CS.Admin
 
         protected void GV_Rolname_SelectedIndexChanged(object sender, EventArgs e)
         {
-            txtRolName.Text = Convert.ToString(GV_Rolname.SelectedRow.Cells[2].Text);
+            txtRolName.Text = HttpUtility.HtmlDecode(GV_Rolname.SelectedRow.Cells[2].Text);
             lblNomRol.Text = Convert.ToString(GV_Rolname.SelectedRow.Cells[2].Text);
             lblIdRol.Text = Convert.ToString(GV_Rolname.SelectedRow.Cells[1].Text);
         }
@@ -91,7 +91,7 @@ namespace ProyectoAct9CS.Admin
         {
             lblIdUser.Text = Convert.ToString(GV_Usuarios.SelectedRow.Cells[1].Text);
             lblNomUser.Text = Convert.ToString(GV_Usuarios.SelectedRow.Cells[2].Text);
-            txtCorreo.Text = Convert.ToString(GV_Usuarios.SelectedRow.Cells[2].Text);
+            txtCorreo.Text = HttpUtility.HtmlDecode(GV_Usuarios.SelectedRow.Cells[2].Text);
         }
 
         protected void btnRelacion_Click(object sender, EventArgs e)

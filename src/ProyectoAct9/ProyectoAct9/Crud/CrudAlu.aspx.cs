@@ -37,13 +37,13 @@ namespace ProyectoAct9CS.Crud {
         }
 
         protected void GV_alumnos_SelectedIndexChanged(object sender, EventArgs e) {
-            txt_mat.Text = GV_alumnos.SelectedRow.Cells[1].Text;
-            txt_nom.Text = GV_alumnos.SelectedRow.Cells[2].Text;
+            txt_mat.Text = HttpUtility.HtmlDecode(GV_alumnos.SelectedRow.Cells[1].Text);
+            txt_nom.Text = HttpUtility.HtmlDecode(GV_alumnos.SelectedRow.Cells[2].Text);
             txt_ap.Text = WSE.DesencriptarVB(GV_alumnos.SelectedRow.Cells[3].Text);
             txt_am.Text = WSE.DesencriptarVB(GV_alumnos.SelectedRow.Cells[4].Text);
             txt_rfc.Text = WSE.DesencriptarVB(GV_alumnos.SelectedRow.Cells[5].Text);
             txt_curp.Text = WSE.DesencriptarVB(GV_alumnos.SelectedRow.Cells[6].Text);
-            txt_sex.Text = GV_alumnos.SelectedRow.Cells[7].Text;
+            txt_sex.Text = HttpUtility.HtmlDecode(GV_alumnos.SelectedRow.Cells[7].Text);
 
             //desde aquí actualizamos el mapa al hacer clic en la fila del alumno
             GoogleMap1.Latitude = double.Parse(GV_alumnos.SelectedRow.Cells[11].Text);

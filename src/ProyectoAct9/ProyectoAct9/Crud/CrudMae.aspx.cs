@@ -37,13 +37,13 @@ namespace ProyectoAct9CS.Crud {
         }
 
         protected void GV_maestros_SelectedIndexChanged(object sender, EventArgs e) {
-            txt_no.Text = GV_maestros.SelectedRow.Cells[1].Text;
-            txt_nom.Text = GV_maestros.SelectedRow.Cells[2].Text;
+            txt_no.Text = HttpUtility.HtmlDecode(GV_maestros.SelectedRow.Cells[1].Text);
+            txt_nom.Text = HttpUtility.HtmlDecode(GV_maestros.SelectedRow.Cells[2].Text);
             txt_ap.Text = WSE.DesencriptarVB(GV_maestros.SelectedRow.Cells[3].Text);
             txt_am.Text = WSE.DesencriptarVB(GV_maestros.SelectedRow.Cells[4].Text);
             txt_rfc.Text = WSE.DesencriptarVB(GV_maestros.SelectedRow.Cells[5].Text);
             txt_curp.Text = WSE.DesencriptarVB(GV_maestros.SelectedRow.Cells[6].Text);
-            txt_sex.Text = GV_maestros.SelectedRow.Cells[7].Text;
+            txt_sex.Text = HttpUtility.HtmlDecode(GV_maestros.SelectedRow.Cells[7].Text);
 
             //desde aquí actualizamos el mapa al hacer clic en la fila del maestro
             GoogleMap1.Latitude = double.Parse(GV_maestros.SelectedRow.Cells[11].Text);
