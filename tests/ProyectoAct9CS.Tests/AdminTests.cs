@@ -47,7 +47,7 @@ public class AdminTests
         var browser = CreateUser(user);
         Assert.Contains("Usuario creado.", browser.Text);
         browser.Get("/Account/Manage");
-        Assert.Equal("/Account/Manage", browser.Path);
+        Assert.Equal("/Account/Login?ReturnUrl=/Account/Manage", browser.Path);
         browser.Get("/Admin/Administracion");
         browser.PostEvent("GV_Usuarios", "Select$" + browser.Row("GV_Usuarios", user));
         Assert.Contains("id=\"lblNomUser\">" + user + "<", browser.Html);

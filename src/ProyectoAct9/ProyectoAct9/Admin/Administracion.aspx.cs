@@ -61,13 +61,11 @@ namespace ProyectoAct9CS.Admin
             if (txtPass.Text == txtConfirmar.Text)
             {
                 var manager = Context.GetOwinContext().GetUserManager<ApplicationUserManager>();
-                var signInManager = Context.GetOwinContext().Get<ApplicationSignInManager>();
                 var user = new ApplicationUser() { UserName = txtCorreo.Text, Email = txtCCorreo.Text };
                 IdentityResult result = manager.Create(user, txtPass.Text);
                 GV_Usuarios.DataBind();
                 if (result.Succeeded)
                 {
-                    signInManager.SignIn(user, isPersistent: false, rememberBrowser: false);
                     Panel3.Visible = true;
                     txtCorreo.Text = txtPass.Text = txtConfirmar.Text = "";
                 }
